@@ -28,12 +28,12 @@ namespace ECAPS.Diccionario.General.Usuarios
             // The list is rebuilt on every construction, so each instance owns its own rules and
             // messages.
             LstValidaciones = new List<ExpRegMensaje>();
-            // Holds only a quantifier, "{8, }" with the current constants, not a full pattern;
-            // whoever applies it must supply what it repeats.
-            LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = "{" + MINIMO_CARACTERES.ToString() + ", }", MensajeNoCumple = "La contraseña debe ser mayor o igual a " + MINIMO_CARACTERES + " caracteres." });
-            // Holds only the bounded quantifier, "{8, 16}" with the current constants, and its
-            // message reports the upper limit.
-            LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = "{" + MINIMO_CARACTERES.ToString() + ", " + MAXIMO_CARACTERES.ToString() + "}", MensajeNoCumple = "La contraseña debe ser menor o igual a " + MAXIMO_CARACTERES + " caracteres." });
+            // Whole pattern, "^.{8,}$" with the current constants: at least the minimum of
+            // characters.
+            LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = "^.{" + MINIMO_CARACTERES.ToString() + ",}$", MensajeNoCumple = "La contraseña debe ser mayor o igual a " + MINIMO_CARACTERES + " caracteres." });
+            // Whole pattern, "^.{8,16}$" with the current constants, and its message reports the
+            // upper limit.
+            LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = "^.{" + MINIMO_CARACTERES.ToString() + "," + MAXIMO_CARACTERES.ToString() + "}$", MensajeNoCumple = "La contraseña debe ser menor o igual a " + MAXIMO_CARACTERES + " caracteres." });
             // Each "(?:.*X){1}" body matches when at least one character of class X appears
             // anywhere after the start.
             LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*[A-Z]){1}", MensajeNoCumple = "La contraseña debe contener al menos una letra mayúscula." });
