@@ -39,7 +39,6 @@ namespace ECAPS.Diccionario.General.Usuarios
             LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*[A-Z]){1}", MensajeNoCumple = "La contraseña debe contener al menos una letra mayúscula." });
             LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*[a-z]){1}", MensajeNoCumple = "La contraseña debe contener al menos una letra minúscula." });
             LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*\d){1}", MensajeNoCumple = "La contraseña debe contener al menos un número." });
-            LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*\d){1}", MensajeNoCumple = "La contraseña debe contener al menos un número." });
             // Only the characters listed in this class count as special; the trailing '-' is a
             // literal because it closes the class.
             LstValidaciones.Add(new ExpRegMensaje() { ExpresionRegular = @"(?:.*[#?!@$%&*-]){1}", MensajeNoCumple = "La contraseña debe contener al menos un caracter especial." });
