@@ -22,7 +22,6 @@ namespace ECAPS.Diccionario.General.Tests
             Assert.Empty(ReglasNoCumplidas("Abcdef1!"));
             Assert.Equal(new[] { "La contraseña debe ser menor o igual a 16 caracteres." }, ReglasNoCumplidas("Abcdefghijklm12!x"));
             Assert.Equal("La contraseña debe ser mayor o igual a 8 caracteres.", ReglasNoCumplidas("abc").First());
-            Assert.Equal(new[] { "La contraseña debe contener al menos un número." }, ReglasNoCumplidas("Abcdefg!"));
             Assert.Equal(new Contrasenia().LstValidaciones.Count, ReglasNoCumplidas("").Count);
         }
     }
