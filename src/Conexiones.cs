@@ -12,12 +12,9 @@ namespace ECAPS.Diccionario.General
 		/// </summary>
 		public static string ObtenerCadenaConexion(string connection = null)
 		{
-			string result = string.Empty;
 			// If that entry is missing, the indexer yields null and ToString throws, so callers
 			// get an exception rather than an empty string.
-			result = connection ?? ConfigurationManager.ConnectionStrings[nameConnection].ToString();
-
-			return result;
+			return connection ?? ConfigurationManager.ConnectionStrings[nameConnection].ToString();
 		}
 	}
 }
