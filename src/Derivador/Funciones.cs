@@ -19,7 +19,7 @@ namespace ECAPS.Diccionario.General.Derivador
                 else
                 {
                     // Example: "  ABCDEF " with 4 trims to "ABCDEF" and returns "ABCD".
-                    return ((iMaxChar != null) ? (object)value.ToString().Trim().Substring(0, iMaxChar.Value) : value.ToString().Trim());
+                    return ((iMaxChar != null) ? value.ToString().Trim().Substring(0, iMaxChar.Value) : value.ToString().Trim());
                 }
             }
             else
